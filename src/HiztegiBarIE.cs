@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using System.Configuration;
-using SHDocVw;                      // Windowseko klaseak  
+using SHDocVw = Interop.SHDocVw;                      // Windowseko klaseak  
 using HiztegiBarIE.Settinak;		// HiztegiBarren Settingak
 using HiztegiBarIE.Objektuak;		// Ireki Internet Explorerren hemen deitutako objektuak
 using AddinExpress.IE;				// Exekutatu IE nabigatzailean ADXIEToolbar fitxategiko propietateak jasotzeko

@@ -1723,7 +1723,7 @@ namespace HiztegiBarIE
 		public void Hizkuntza()
 		{
 			//Aldagaiak inicializatu objektu berriak izateko
-			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new HiztegiBarIE.Settinak.stgHOrokorra();
+			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new global::HiztegiBarIE.Settinak.stgHOrokorra();
 
 			// Read from a new settings object each time, so a change saved by Gorde is seen on the
 			// next call.
@@ -1747,7 +1747,7 @@ namespace HiztegiBarIE
 		{
 			// The texts come from the stgHizkuntzaEU_Hobespenak settings class and replace the
 			// designer values.
-			global::HiztegiBarIE.Settinak.stgHizkuntzaEU_Hobespenak hobespenakEU = new HiztegiBarIE.Settinak.stgHizkuntzaEU_Hobespenak();
+			global::HiztegiBarIE.Settinak.stgHizkuntzaEU_Hobespenak hobespenakEU = new global::HiztegiBarIE.Settinak.stgHizkuntzaEU_Hobespenak();
 			this.Text = hobespenakEU.Hobespenak;
 			tbcOrokorra.Text = hobespenakEU.tbcOrokorra;
 			tbcKontsultaAurreratua.Text = hobespenakEU.tbcKontsultaAurreratua;
@@ -1777,7 +1777,7 @@ namespace HiztegiBarIE
 		{
 			// Sets the same controls as HizkEuskara. A control added to only one of the two keeps
 			// the other language's text after a switch.
-			global::HiztegiBarIE.Settinak.stgHizkuntzaES_Hobespenak hobespenakES = new HiztegiBarIE.Settinak.stgHizkuntzaES_Hobespenak();
+			global::HiztegiBarIE.Settinak.stgHizkuntzaES_Hobespenak hobespenakES = new global::HiztegiBarIE.Settinak.stgHizkuntzaES_Hobespenak();
 			this.Text = hobespenakES.Hobespenak;
 			tbcOrokorra.Text = hobespenakES.tbcOrokorra;
 			tbcKontsultaAurreratua.Text = hobespenakES.tbcKontsultaAurreratua;
@@ -1806,7 +1806,7 @@ namespace HiztegiBarIE
 		public void ArrayCMBKargatu() 
 		{
 			//Aldagaiak inicializatu objektu berriak izateko
-			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new HiztegiBarIE.Settinak.stgHOrokorra();
+			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new global::HiztegiBarIE.Settinak.stgHOrokorra();
 
 			//Eztabaidarako aldagaiak
 			int iHautua = hobespenak0.cmbOHizkuntza;
@@ -1818,7 +1818,7 @@ namespace HiztegiBarIE
 			if (iHautua == 0) //EUSKARA aukeratua izango balitz
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb hobespenakEU = new HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb();
+				global::HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb hobespenakEU = new global::HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb();
 				// Only a stored 0 takes this branch; any other value, -1 included, loads the
 				// Spanish lists. Index 0 is Euskara and 1 is Gaztelera, and the saved
 				// cmbOHizkuntza is this index, so keep this order in both branches.
@@ -1843,7 +1843,7 @@ namespace HiztegiBarIE
 			else // GAZTELERA aukeratua izango balitz
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgHizkuntzaES_cmb hobespenakES = new HiztegiBarIE.Settinak.stgHizkuntzaES_cmb();
+				global::HiztegiBarIE.Settinak.stgHizkuntzaES_cmb hobespenakES = new global::HiztegiBarIE.Settinak.stgHizkuntzaES_cmb();
 				arrHizk.Add(hobespenakES.Euskara);
 				arrHizk.Add(hobespenakES.Gaztelera);
 			
@@ -1970,7 +1970,7 @@ namespace HiztegiBarIE
 			// Rebuilds both combo lists in the new language. This clears their selections, which
 			// is why they are restored from settings just below.
 			ArrayCMBKargatu();
-			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new HiztegiBarIE.Settinak.stgHOrokorra();
+			global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new global::HiztegiBarIE.Settinak.stgHOrokorra();
 			//Begiratu eboeta zein zegoen aukeraturik.
 			cmbOHizkuntza.SelectedIndex = hobespenak0.cmbOHizkuntza;
 			// These values were just saved from combos with the same item counts, 2 and 11, so
@@ -1991,7 +1991,7 @@ namespace HiztegiBarIE
 			try
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new HiztegiBarIE.Settinak.stgHOrokorra();
+				global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new global::HiztegiBarIE.Settinak.stgHOrokorra();
 
 				//OKARI: zer grabatuta dagoen, hori kargatu
 				cmbOHizkuntza.SelectedIndex = hobespenak0.cmbOHizkuntza;
@@ -2033,7 +2033,7 @@ namespace HiztegiBarIE
 			try
 			{	
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new HiztegiBarIE.Settinak.stgHOrokorra();
+				global::HiztegiBarIE.Settinak.stgHOrokorra hobespenak0 = new global::HiztegiBarIE.Settinak.stgHOrokorra();
 
 
 				//Okarikoa grabatzen da hemen
@@ -2089,7 +2089,7 @@ namespace HiztegiBarIE
 		public void KontsultaAurreratuaKargatu()
 		{
 			//Aldagaiak inicializatu objektu berriak izateko
-			global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak hobespenak0 = new HiztegiBarIE.Settinak.stgKontsultaAurreratuak();
+			global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak hobespenak0 = new global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak();
 
 			//OKARI: zer grabatuta dagoen, hori kargatu
 			if (hobespenak0.chkKAzpisarKontsl==1)
@@ -2111,7 +2111,7 @@ namespace HiztegiBarIE
 			try
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak hobespenak0 = new HiztegiBarIE.Settinak.stgKontsultaAurreratuak();
+				global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak hobespenak0 = new global::HiztegiBarIE.Settinak.stgKontsultaAurreratuak();
 
 				if (chkKAzpisarKontsl.Checked)
 				{
@@ -2148,7 +2148,7 @@ namespace HiztegiBarIE
 			try
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new HiztegiBarIE.Settinak.stgKAEnter();
+				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new global::HiztegiBarIE.Settinak.stgKAEnter();
 				
 				//Erakutsi/ezkutatzean-> galdeketa barruan gordetakoak hautatu bakarrik
 				if (hobespenak0.Elhuyar == 1) 
@@ -2369,7 +2369,7 @@ namespace HiztegiBarIE
 			try
 			{		
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new HiztegiBarIE.Settinak.stgKAEnter();
+				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new global::HiztegiBarIE.Settinak.stgKAEnter();
 
 				// Each flag is written as 1 or 0, matching the == 1 test in KAEnterKargatu.
 				if (chkEEuskalterm.Checked)
@@ -2544,7 +2544,7 @@ namespace HiztegiBarIE
 			try
 			{	
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new HiztegiBarIE.Settinak.stgKAEnter();
+				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new global::HiztegiBarIE.Settinak.stgKAEnter();
 
                 if (chkEBatuaHiztegia.Checked)
 				{
@@ -2685,7 +2685,7 @@ namespace HiztegiBarIE
 			try
 			{	
 				//Aldagaiak inicializatu objektu berriak izateko
-				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new HiztegiBarIE.Settinak.stgKAEnter();
+				global::HiztegiBarIE.Settinak.stgKAEnter hobespenak0 = new global::HiztegiBarIE.Settinak.stgKAEnter();
 
 				if (chkEBergara.Checked)
 				{
@@ -2828,7 +2828,7 @@ namespace HiztegiBarIE
             try
             {
                 //Aldagaiak inicializatu objektu berriak izateko
-                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new HiztegiBarIE.Settinak.stgHiztAukerak();
+                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new global::HiztegiBarIE.Settinak.stgHiztAukerak();
 
                 if (hAukerak0.Euskalterm == 1)
                 {
@@ -3046,7 +3046,7 @@ namespace HiztegiBarIE
             try
             {
                 //Aldagaiak inicializatu objektu berriak izateko
-                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new HiztegiBarIE.Settinak.stgHiztAukerak();
+                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new global::HiztegiBarIE.Settinak.stgHiztAukerak();
 
                 if (chkHAEuskalterm.Checked)
                 {
@@ -3218,7 +3218,7 @@ namespace HiztegiBarIE
             try
             {
                 //Aldagaiak inicializatu objektu berriak izateko
-                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new HiztegiBarIE.Settinak.stgHiztAukerak();
+                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new global::HiztegiBarIE.Settinak.stgHiztAukerak();
 
                 if (chkHABatuaHiztegia.Checked)
                 {
@@ -3365,7 +3365,7 @@ namespace HiztegiBarIE
             try
             {
                 //Aldagaiak inicializatu objektu berriak izateko
-                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new HiztegiBarIE.Settinak.stgHiztAukerak();
+                global::HiztegiBarIE.Settinak.stgHiztAukerak hAukerak0 = new global::HiztegiBarIE.Settinak.stgHiztAukerak();
 
                 if (chkHABergara.Checked)
                 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using AddinExpress.IE;
 using mshtml;
-using Microsoft.JScript.Vsa;
 using Microsoft.JScript;
 using Interop.SHDocVw;
 using System.Runtime.InteropServices;
@@ -82,7 +81,7 @@ namespace HiztegiBarIE
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Elebila"];
             // A new Hiztegiak object is built on every click, and no state is kept between clicks
             // in this class.
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             // IEApp is obtained with "as", so it is null when the host object is not a WebBrowser.
             // The explicit cast to InternetExplorer then relies on the same COM object also
             // supporting that interface. The third argument is always the empty string in every
@@ -96,42 +95,42 @@ namespace HiztegiBarIE
             // plus "_URL_999".
             string URL = ConfigurationManager.AppSettings["ConsumerCorp_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["ConsumerCorp"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcEhuskaratuak_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Ehuskaratuak_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Ehuskaratuak"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcEwcelebakarra_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Ewcelebakarra_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Ewcelebakarra"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcEwcparaleloa_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Ewcparaleloa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Ewcparaleloa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcEwckonbinazioak_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Ewckonbinazioak_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Ewckonbinazioak"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcCorpEus_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["CorpEus_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["CorpEus"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -139,7 +138,7 @@ namespace HiztegiBarIE
             // The configuration keys use the stem "EPG", not the handler name.
             string URL = ConfigurationManager.AppSettings["EPG_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["EPG"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -148,28 +147,28 @@ namespace HiztegiBarIE
             // looked up by this stem in the configuration file.
             string URL = ConfigurationManager.AppSettings["EuskaraCorpusa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["EuskaraCorpusa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcGotzonGarate_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["GotzonGarate_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["GotzonGarate"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcIntza_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Intza_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Intza"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcHBEuskalProsan_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["HBEuskalProsan_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["HBEuskalProsan"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -177,35 +176,35 @@ namespace HiztegiBarIE
             // The configuration keys use the stem "Klasikoak", not the handler name.
             string URL = ConfigurationManager.AppSettings["Klasikoak_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Klasikoak"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcLexikoBehatokia_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["LexikoBehatokia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["LexikoBehatokia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcZuzenbideC_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["ZuzenbideC_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["ZuzenbideC"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcMokoroa_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Mokoroa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Mokoroa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adcZTCorpusa_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["ZTCorpusa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["ZTCorpusa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -215,7 +214,7 @@ namespace HiztegiBarIE
             // settings.
             string URL = ConfigurationManager.AppSettings["Aunamendi_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Aunamendi"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -223,14 +222,14 @@ namespace HiztegiBarIE
             // The keys use the stem "Berria".
             string URL = ConfigurationManager.AppSettings["Berria_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Berria"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adeHarxulet_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Harxulet_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Harxulet"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -238,7 +237,7 @@ namespace HiztegiBarIE
             // The keys use the stem "LurET", and LurHE below uses a separate pair of keys.
             string URL = ConfigurationManager.AppSettings["LurET_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["LurET"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -246,7 +245,7 @@ namespace HiztegiBarIE
             // The keys use the stem "LurHE", which is kept apart from the LurET settings.
             string URL = ConfigurationManager.AppSettings["LurHE_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["LurHE"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -255,7 +254,7 @@ namespace HiztegiBarIE
             // different sites.
             string URL = ConfigurationManager.AppSettings["Wikipedia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Wikipedia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -263,7 +262,7 @@ namespace HiztegiBarIE
             // These keys are also read by adgZientzia_OnClick.
             string URL = ConfigurationManager.AppSettings["ZTHiztegia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["ZTHiztegia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -271,28 +270,28 @@ namespace HiztegiBarIE
         private void adgAutomotive_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Automotive_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Automotive"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgLaneki_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Laneki_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Laneki"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgDrogak_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Drogak_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Drogak"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgEnergia_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Energia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Energia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -300,21 +299,21 @@ namespace HiztegiBarIE
             // The keys use the stem "EnpresaKudeaketa", not the handler name.
             string URL = ConfigurationManager.AppSettings["EnpresaKudeaketa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["EnpresaKudeaketa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgGZHiztegia_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["GZHiztegia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["GZHiztegia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgIndustria_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Industria_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Industria"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -322,28 +321,28 @@ namespace HiztegiBarIE
             // The keys use the stem "IndustriaEtor", not the handler name.
             string URL = ConfigurationManager.AppSettings["IndustriaEtor_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["IndustriaEtor"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgIngurumena_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Ingurumena_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Ingurumena"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgInternet_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Internet_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Internet"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgJustizia_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Justizia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Justizia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -351,56 +350,56 @@ namespace HiztegiBarIE
             // The keys use the stem "Katalogoa", not the handler name.
             string URL = ConfigurationManager.AppSettings["Katalogoa_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Katalogoa"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgOsasuna_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Osasuna_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Osasuna"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgParlamentua_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Parlamentua_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Parlamentua"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgSukaldaritza_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Sukaldaritza_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Sukaldaritza"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgTelekomunikazioak_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Telekomunikazioak_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Telekomunikazioak"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgLiteraturaTH_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["LiteraturaTH_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["LiteraturaTH"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgTrengintza_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Trengintza_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Trengintza"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adgZurgintza_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Zurgintza_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Zurgintza"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -410,7 +409,7 @@ namespace HiztegiBarIE
             // the same site under the same name, and editing those settings changes both.
             string URL = ConfigurationManager.AppSettings["ZTHiztegia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["ZTHiztegia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -419,7 +418,7 @@ namespace HiztegiBarIE
             // The keys use the stem "Bergara".
             string URL = ConfigurationManager.AppSettings["Bergara_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Bergara"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -427,7 +426,7 @@ namespace HiztegiBarIE
             // The keys use the stem "Eibar".
             string URL = ConfigurationManager.AppSettings["Eibar_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Eibar"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -437,7 +436,7 @@ namespace HiztegiBarIE
             // The keys use the stem "Adorez5000".
             string URL = ConfigurationManager.AppSettings["Adorez5000_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Adorez5000"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -446,7 +445,7 @@ namespace HiztegiBarIE
             // always open the same address.
             string URL = ConfigurationManager.AppSettings["Wikipedia_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Wikipedia"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -455,7 +454,7 @@ namespace HiztegiBarIE
             // The keys use the stem "HIKEA".
             string URL = ConfigurationManager.AppSettings["HIKEA_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["HIKEA"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion
@@ -464,21 +463,21 @@ namespace HiztegiBarIE
             // The keys use the stem "BFA", not the handler name.
             string URL = ConfigurationManager.AppSettings["BFA_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["BFA"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoElhuyar_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Elhuyar_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Elhuyar"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoEuskalterm_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Euskalterm_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Euskalterm"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -490,49 +489,49 @@ namespace HiztegiBarIE
             // The display name is read from "Batua" without a suffix, unlike the address key
             // above.
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Batua"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoGoihata_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Goihata_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Goihata"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoJoanaAlbret_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["JoanaAlbret_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["JoanaAlbret"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoLabayru_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Labayru_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Labayru"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoMorris_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Morris_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Morris"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoNolaErran_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["NolaErran_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["NolaErran"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoOpentran_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Opentran_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Opentran"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -540,7 +539,7 @@ namespace HiztegiBarIE
             // The keys use the stem "OEH", not the handler name.
             string URL = ConfigurationManager.AppSettings["OEH_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["OEH"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
@@ -548,14 +547,14 @@ namespace HiztegiBarIE
             // The keys use the stem "PolonieraEU", not the handler name.
             string URL = ConfigurationManager.AppSettings["PolonieraEU_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["PolonieraEU"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
 
         private void adoZehazki_OnClick(object sender, object eventObj) {
             string URL = ConfigurationManager.AppSettings["Zehazki_URL_999"];
             string Hiztegi_IZENA = ConfigurationManager.AppSettings["Zehazki"];
-            HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
+            global::HiztegiBarIE.Objektuak.Hiztegiak objHiztegi = new Hiztegiak();
             objHiztegi.VisitLink((InternetExplorer)this.IEApp, URL, "", Hiztegi_IZENA);
         }
         #endregion

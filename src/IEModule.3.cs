@@ -19,7 +19,7 @@ namespace HiztegiBarIE
 			URL = System.Configuration.ConfigurationManager.AppSettings["Adorez_URL_999"];
 			izena = System.Configuration.ConfigurationManager.AppSettings["Adorez"];
 
-			HiztegiBarIE.Objektuak.Hiztegiak getURL = new HiztegiBarIE.Objektuak.Hiztegiak();
+			global::HiztegiBarIE.Objektuak.Hiztegiak getURL = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 			getURL.VisitLink((Interop.SHDocVw.InternetExplorer)this.IEApp, URL, "", izena);
 		}
 
@@ -30,7 +30,7 @@ namespace HiztegiBarIE
 			URL = System.Configuration.ConfigurationManager.AppSettings["Aunamendi_URL_999"];
 			izena = System.Configuration.ConfigurationManager.AppSettings["Aunamendi"];
 
-			HiztegiBarIE.Objektuak.Hiztegiak getURL = new HiztegiBarIE.Objektuak.Hiztegiak();
+			global::HiztegiBarIE.Objektuak.Hiztegiak getURL = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 			getURL.VisitLink((Interop.SHDocVw.InternetExplorer)this.IEApp, URL, "", izena);
 		}
 
@@ -40,7 +40,7 @@ namespace HiztegiBarIE
 			string izena = null;
 			URL = System.Configuration.ConfigurationManager.AppSettings["Berria_URL_999"];
 			izena = System.Configuration.ConfigurationManager.AppSettings["Berria"];
-			HiztegiBarIE.Objektuak.Hiztegiak getURL = new HiztegiBarIE.Objektuak.Hiztegiak();
+			global::HiztegiBarIE.Objektuak.Hiztegiak getURL = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 			getURL.VisitLink((Interop.SHDocVw.InternetExplorer)this.IEApp, URL, "", izena);
 		}
 
@@ -50,7 +50,7 @@ namespace HiztegiBarIE
 			string izena = null;
 			URL = System.Configuration.ConfigurationManager.AppSettings["Eurovoc_URL_999"];
 			izena = System.Configuration.ConfigurationManager.AppSettings["Eurovoc"];
-			HiztegiBarIE.Objektuak.Hiztegiak getURL = new HiztegiBarIE.Objektuak.Hiztegiak();
+			global::HiztegiBarIE.Objektuak.Hiztegiak getURL = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 			getURL.VisitLink((Interop.SHDocVw.InternetExplorer)this.IEApp, URL, "", izena);
 		}
 
@@ -60,7 +60,7 @@ namespace HiztegiBarIE
 			string izena = null;
 			URL = System.Configuration.ConfigurationManager.AppSettings["Uzei_URL_999"];
 			izena = System.Configuration.ConfigurationManager.AppSettings["Uzei"];
-			HiztegiBarIE.Objektuak.Hiztegiak getURL = new HiztegiBarIE.Objektuak.Hiztegiak();
+			global::HiztegiBarIE.Objektuak.Hiztegiak getURL = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 			getURL.VisitLink((Interop.SHDocVw.InternetExplorer)this.IEApp, URL, "", izena);
 		}
 
@@ -185,7 +185,7 @@ namespace HiztegiBarIE
 				// The field is overwritten with the lemmatized form, so after the call it no
 				// longer holds the raw selection.
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Adorez5000Eu = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Adorez5000Eu = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Adorez5000Eu.Hiztegia3000((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -203,7 +203,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Adorez5000Es = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Adorez5000Es = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Adorez5000Es.Hiztegia3000((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -220,7 +220,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Adorezsin = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Adorezsin = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Adorezsin.Adorezsin((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -237,7 +237,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Aunamendi = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Aunamendi = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Aunamendi.Aunamendi((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -254,7 +254,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Automotive = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Automotive = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Automotive.Automotive((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -271,7 +271,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Laneki = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Laneki = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Laneki.Laneki((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -288,7 +288,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Berria = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Berria = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Berria.Berria((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -305,7 +305,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Batua = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Batua = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Batua.Batua((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -322,7 +322,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak HIKEA = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak HIKEA = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				HIKEA.HIKEA((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -339,7 +339,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Bergara = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Bergara = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Bergara.Bergara((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -356,7 +356,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak CorpEus = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak CorpEus = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				CorpEus.CorpEus((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -373,7 +373,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elebila = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elebila = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elebila.Elebila((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -392,7 +392,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -409,7 +409,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -427,7 +427,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -446,7 +446,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -462,7 +462,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -480,7 +480,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Elhuyar = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Elhuyar.Elhuyar((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -497,7 +497,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak EPG = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak EPG = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				EPG.EPG((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -514,7 +514,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Eurovoc = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Eurovoc = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Eurovoc.Eurovoc((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -531,7 +531,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Intza = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Intza = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Intza.Intza((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -548,7 +548,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Mokoroa = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Mokoroa = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Mokoroa.Mokoroa((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -565,7 +565,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -582,7 +582,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -599,7 +599,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -616,7 +616,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -633,7 +633,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -650,7 +650,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Euskalterm = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Euskalterm.Euskalterm((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -669,7 +669,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Intza = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Intza = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Intza.Intza((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -686,7 +686,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Mokoroa = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Mokoroa = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Mokoroa.Mokoroa((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -703,7 +703,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak GZHiztegia = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak GZHiztegia = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				GZHiztegia.GZHiztegia((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -720,7 +720,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak LiteraturaTH = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak LiteraturaTH = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				LiteraturaTH.LiteraturaTH((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -737,7 +737,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Trengintza = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Trengintza = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Trengintza.Trengintza((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -754,7 +754,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Zurgintza = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Zurgintza = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Zurgintza.Zurgintza((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -773,7 +773,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Goihata = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Goihata = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Goihata.Goihata((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -792,7 +792,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Harxulet = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Harxulet = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Harxulet.Harxulet((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -810,7 +810,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak HBEuskalProsan = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak HBEuskalProsan = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				HBEuskalProsan.HBEuskalProsan((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -827,7 +827,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Itzul = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Itzul = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Itzul.Itzul((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -844,7 +844,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Klasikoak = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Klasikoak = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Klasikoak.Klasikoak((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -861,7 +861,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Labayru = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Labayru = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Labayru.Labayru((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -878,7 +878,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Labayru = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Labayru = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Labayru.Labayru((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -895,7 +895,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Morris = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Morris = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Morris.Morris((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -912,7 +912,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak Morris = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak Morris = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				Morris.Morris((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -930,7 +930,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak NolaErran = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak NolaErran = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				NolaErran.NolaErran((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}
@@ -947,7 +947,7 @@ namespace HiztegiBarIE
 			else
 			{
 				hitza = Lematizazioa(hitza, hizkuntza);
-				HiztegiBarIE.Objektuak.Hiztegiak OEH = new HiztegiBarIE.Objektuak.Hiztegiak();
+				global::HiztegiBarIE.Objektuak.Hiztegiak OEH = new global::HiztegiBarIE.Objektuak.Hiztegiak();
 				OEH.OEH((Interop.SHDocVw.InternetExplorer)this.IEApp, hizkuntza, hitza);
 			}
 		}

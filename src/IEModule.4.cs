@@ -373,6 +373,261 @@ namespace HiztegiBarIE
                 break;
             }
         }
+
+        private void axEnergiaEG_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 0;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axEnergiaGE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 1;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axEnergiaEF_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 2;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axEnergiaFE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 3;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axEnergiaEN_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 4;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axEnergiaNE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 5;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Energia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakEG_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 0;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakGE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 1;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakEF_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 2;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakFE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 3;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakEN_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 4;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axTelekomunikazioakNE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 5;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Telekomunikazioak((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axLexikoBehatokia_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 0;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.LexikoarenBehatokia((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axZuzenbideC_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 0;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.ZuzenbideC((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
+
+        private void axGoihataJE_OnClick(object sender, object eventObj)
+        {
+            hitza = this.AukeratutakoTextua();
+            hizkuntza = 8;
+
+            if (string.IsNullOrEmpty(hitza))
+            {
+                MessageBox.Show(msgbxAukeratuTestua);
+                return;
+            }
+
+            hitza = this.Lematizazioa(hitza, hizkuntza);
+
+            Objektuak.Hiztegiak HiztegiakGet = new Objektuak.Hiztegiak();
+            HiztegiakGet.Goihata((Interop.SHDocVw.InternetExplorer)IEApp, hizkuntza, hitza);
+        }
      
         /// <summary>
         /// The nested dispatcher classes are marked ComVisible(true) so they can be exposed through
