@@ -1914,12 +1914,12 @@ namespace HiztegiBarIE
       hashVisible["Automotive"] = 0;
     }
     /// <summary>
-    /// For the German pairs, Euskalterm and Goihata are not listed here and keep their saved
-    /// visibility.
+    /// For the German pairs, Euskalterm is not listed here and keeps its saved visibility.
     /// </summary>
     public void EU_DE()
     {
       hashVisible["Elhuyar"] = 0;
+      hashVisible["Goihata"] = 0;
       hashVisible["Labayru"] = 0;
       hashVisible["Zehazki"] = 0;
       hashVisible["ZTHiztegia"] = 0;
@@ -2849,9 +2849,8 @@ namespace HiztegiBarIE
       // Character 13 is the carriage return that the Enter key produces. All other key presses are
       // left to the text box.
       int nN = Convert.ToInt32(e.KeyChar); // 13 enter
-      // The pair index is read once, so every group below tests the same value. A source whose
-      // flag is set in more than one group opens once for each group that matches the index. For
-      // example, Justizia is called twice for index 0 or 1.
+      // The pair index is read once, so every group below tests the same value. Each source stands
+      // in one group only, so it opens once.
       int aukeraketa = tsmCmbHizkuntza.SelectedIndex;
       if (nN == 13)
       {
@@ -2886,10 +2885,6 @@ namespace HiztegiBarIE
           if (stgKAEnters.Zurgintza == 1)
           {
             Zurgintza();                                                    // EU-ES-FR-EN-DE
-          }
-          if (stgKAEnters.NolaErran == 1)
-          {
-            NolaErran();                                                           // EU-ES-EN-LA-JA-DE
           }
         }
 
@@ -2937,22 +2932,6 @@ namespace HiztegiBarIE
           if (stgKAEnters.JoanaAlbret == 1)
           {
             JoanaAlbret();                                                         // EU-FR (EN-EU ez)                     (ES-EU ez)
-          }
-          if (stgKAEnters.Justizia == 1)
-          {
-            Justizia();                                                            // EU-ES EU-FR EU-EN (EN-EU ez)         
-          }
-          if (stgKAEnters.Trengintza == 1)
-          {
-            Trengintza();                                                          // EU-ES EU-FR EU-EN EU-DE 
-          }
-          if (stgKAEnters.Zurgintza == 1)
-          {
-            Zurgintza();                                                    // EU-ES EU-FR EU-EN
-          }
-          if (stgKAEnters.Adorez5000 == 1)
-          {
-            Adorez5000();                                                          // EU-ES (ES-EU ez)
           }
           if (stgKAEnters.Labayru == 1)
           {

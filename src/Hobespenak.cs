@@ -2269,6 +2269,10 @@ namespace HiztegiBarIE
 				{
 					chkEAunamendi.Checked = true;
 				}
+				if (hobespenak0.Automotive == 1)
+				{
+					chkEAutomotive.Checked = true;
+				}
 				if (hobespenak0.Berria == 1)
 				{
 					chkEBerria.Checked = true;
@@ -2593,6 +2597,14 @@ namespace HiztegiBarIE
                 else
 				{
 					hobespenak0.Aunamendi = 0;
+				}
+                if (chkEAutomotive.Checked)
+				{
+					hobespenak0.Automotive = 1;
+				}
+                else
+				{
+					hobespenak0.Automotive = 0;
 				}
                 if (chkEBerria.Checked)
 				{

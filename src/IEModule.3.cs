@@ -104,10 +104,8 @@ namespace HiztegiBarIE
 		{
 			string HizkuntzaKodea = "EU";
 			if (nhizkuntza == 1) { HizkuntzaKodea = "ES"; }
-			// This condition can never be true, because nhizkuntza cannot equal 3 and 5 at once.
-			// So only code 1 yields "ES"; every other code, including 2, 3, 4, 5 and 7, is sent as
-			// "EU".
-			if (nhizkuntza == 3 && nhizkuntza == 5) { HizkuntzaKodea = "EN"; }
+			// Codes 3 and 5 are sent as "EN"; every other code but 1 is sent as "EU".
+			if (nhizkuntza == 3 || nhizkuntza == 5) { HizkuntzaKodea = "EN"; }
 
 			// Trim comes before the split so that leading or trailing spaces do not leave an empty
 			// last element to send as the word. Inner double spaces still give empty pieces, but
@@ -145,11 +143,9 @@ namespace HiztegiBarIE
 				}
 				if (HitzZatiTestu.Length > 1)
 				{
-					// Replace removes every occurrence of the last word, not just the final one.
-					// For example, "handi eta handi" becomes " eta " + lemma, so an earlier copy
-					// of the word is lost too. The space before the last word remains, which keeps
-					// it separated from the lemma.
-					lemhitza = lemhitza.Replace(HitzJarraituaLematzeko, "");
+					// Only the trailing last word is removed; the space before it remains, which
+					// keeps it separated from the lemma.
+					lemhitza = lemhitza.Substring(0, lemhitza.Length - HitzJarraituaLematzeko.Length);
 					lemhitza = lemhitza + emaitza;
 				}
 				else
@@ -435,8 +431,7 @@ namespace HiztegiBarIE
 		private void axElhuyarFE_OnClick(object sender, object eventObj)
 		{
 			hitza = AukeratutakoTextua();
-			// Code 3 is lemmatized as "EU" too, because the 3-and-5 test in Lematizazioa never
-			// matches.
+			// Code 3 is lemmatized as "EN" by Lematizazioa.
 			hizkuntza = 3;
 			if (string.IsNullOrEmpty(hitza))
 			{
@@ -470,7 +465,7 @@ namespace HiztegiBarIE
 		private void axElhuyarNE_OnClick(object sender, object eventObj)
 		{
 			hitza = AukeratutakoTextua();
-			// Code 5 reaches the same dead 3-and-5 test, so the lemmatizer language stays "EU".
+			// Code 5 is lemmatized as "EN" by Lematizazioa.
 			hizkuntza = 5;
 			if (string.IsNullOrEmpty(hitza))
 			{
@@ -781,9 +776,7 @@ namespace HiztegiBarIE
 		private void axHarxulet_OnClick(object sender, object eventObj)
 		{
 			hitza = AukeratutakoTextua();
-			// This handler uses code 1, so the selected word is lemmatized as Spanish before
-			// Harxulet is called.
-			hizkuntza = 1;
+			hizkuntza = 0;
 			if (string.IsNullOrEmpty(hitza))
 			{
 				System.Windows.Forms.MessageBox.Show(msgbxAukeratuTestua);
@@ -800,8 +793,7 @@ namespace HiztegiBarIE
 		private void axHBEuskalProsan_OnClick(object sender, object eventObj)
 		{
 			hitza = AukeratutakoTextua();
-			// This handler also uses code 1, so the lemmatizer is asked for "ES" here.
-			hizkuntza = 1;
+			hizkuntza = 0;
 			if (string.IsNullOrEmpty(hitza))
 			{
 				System.Windows.Forms.MessageBox.Show(msgbxAukeratuTestua);
@@ -920,7 +912,7 @@ namespace HiztegiBarIE
 		private void axNolaErranFE_OnClick(object sender, object eventObj)
 		{
 			hitza = AukeratutakoTextua();
-			// This handler uses code 3, which Lematizazioa lemmatizes as "EU". NolaErran receives
+			// This handler uses code 3, which Lematizazioa lemmatizes as "EN". NolaErran receives
 			// 3 as its language code.
 			hizkuntza = 3;
 			if (string.IsNullOrEmpty(hitza))

@@ -766,8 +766,8 @@ namespace HiztegiBarIE.Objektuak
                 Izena = System.Configuration.ConfigurationManager.AppSettings["Telekomunikazioak"];
                 Telekomu_Url = System.Configuration.ConfigurationManager.AppSettings["Telekomunikazioak_URL"];
                 URLa = Telekomu_Url;
-                // x starts at 0, so unmatched Deia values pick the first option. Deia 3 and Deia 5
-                // both map to option 3.
+                // x starts at 0, so unmatched Deia values pick the first option. Deia 3 maps to
+                // option 3 and Deia 5 to option 2.
                 int x = 0;
                 switch (Deia)
                 {
@@ -793,7 +793,7 @@ namespace HiztegiBarIE.Objektuak
                 }
                 if (Deia == 5)
                 {
-                    x = 3;
+                    x = 2;
                 }
                 // Written to the fields that JSTelekomunikazioak formats into its script, so it
                 // must happen before that script is built.
@@ -926,8 +926,6 @@ namespace HiztegiBarIE.Objektuak
 
                 //Bilatu nahi den hitza idazteko parametroak
                 URLa = Opentran_Url + hitza;
-
-                MessageBox.Show(URLa);
 
                 VisitLink(oIE, URLa, Hitza, Izena);
             }
@@ -1167,9 +1165,9 @@ namespace HiztegiBarIE.Objektuak
                 URLa = System.Configuration.ConfigurationManager.AppSettings["Trengintza_URL"];
                 Izena = System.Configuration.ConfigurationManager.AppSettings["Trengintza"];
                 string hizkuntza = "";
-                // Codes: 0 is eu, 1 is es, 3 is fr and 5 is en. Every other Deia, including 2 and
-                // 4, falls to de.
-                if (Deia == 0)
+                // Codes: 0, 2, 4 and 9 (a Basque word) are eu, 1 is es, 3 is fr and 5 is en. Every
+                // other Deia, DE->EU (10) among them, falls to de.
+                if (Deia == 0 || Deia == 2 || Deia == 4 || Deia == 9)
                 {
                     hizkuntza = "eu";
                 }
@@ -1891,9 +1889,8 @@ namespace HiztegiBarIE.Objektuak
                 Mokoroa_TermE = System.Configuration.ConfigurationManager.AppSettings["Mokoroa_TermE"];
                 Mokoroa_TermG = System.Configuration.ConfigurationManager.AppSettings["Mokoroa_TermG"];
                 URLa = Mokoroa_Url;
-                // Only the TermE key is used, so every search goes through that term parameter
-                // whatever Deia is.
-                Hitza = Mokoroa_Txt + Mokoroa_TermE + hitza;
+                // Spanish text (Deia 1) goes through the TermG term parameter, the rest through TermE.
+                Hitza = Mokoroa_Txt + (Deia == 1 ? Mokoroa_TermG : Mokoroa_TermE) + hitza;
                 URLa = Mokoroa_Url + Hitza;
                 // Emptied so the request is a GET.
                 Hitza = "";
@@ -2521,9 +2518,9 @@ namespace HiztegiBarIE.Objektuak
                 Ehuskaratuak_emaitza = System.Configuration.ConfigurationManager.AppSettings["Ehuskaratuak_emaitza"];
 
                 // Each branch appends codes to three prefixes: source, second language and result.
-                // Deia 0 gives eu/eu/es, 1 gives es/es/eu, 3 gives fr/eu/eu, and anything else
-                // gives en/eu/eu.
-                if (Deia == 0)
+                // Deia 0, 2 and 4 (a Basque word) give eu/eu/es, 1 gives es/es/eu, 3 gives
+                // fr/eu/eu, and anything else gives en/eu/eu.
+                if (Deia == 0 || Deia == 2 || Deia == 4)
                 {
                     Ehuskaratuak_hizk = Ehuskaratuak_hizk + "eu";
                     Ehuskaratuak_hizk2 = Ehuskaratuak_hizk2 + "eu";
