@@ -6,7 +6,7 @@ if ! dpkg -s mono-devel libmono-system-windows-forms4.0-cil xvfb xauth >/dev/nul
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-devel libmono-system-windows-forms4.0-cil xvfb xauth
 fi
-dotnet build tests/HiztegiBarIE.Tests/HiztegiBarIE.Tests.csproj -nologo -v q
+dotnet build tests/HiztegiBarIE.Tests/HiztegiBarIE.Tests.csproj -nologo -v q -clp:ErrorsOnly
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 home=$(mktemp -d)

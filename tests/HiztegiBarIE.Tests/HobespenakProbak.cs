@@ -19,7 +19,7 @@ namespace HiztegiBarIE.Tests
                 Eremua<ComboBox>(hobespenak, "cmbOHizkuntza").SelectedIndex = 1;
                 Eremua<ComboBox>(hobespenak, "cmbOHizkuntza1").SelectedIndex = 4;
                 Eremua<CheckBox>(hobespenak, "chkOFBerrerabili").Checked = false;
-                Eremua<CheckBox>(hobespenak, "chkEMorris").Checked = true;
+                Eremua<CheckBox>(hobespenak, "chkEAutomotive").Checked = true;
                 Eremua<CheckBox>(hobespenak, "chkHALabayru").Checked = false;
                 Eremua<Button>(hobespenak, "btnAply").PerformClick();
             }
@@ -28,7 +28,7 @@ namespace HiztegiBarIE.Tests
             Assert.Equal(1, new stgHOrokorra().cmbOHizkuntza);
             Assert.Equal(4, new stgHOrokorra().cmbOHizkuntza1);
             Assert.Equal(0, new stgHOrokorra().chkOFBerrerabili);
-            Assert.Equal(1, new stgKAEnter().Morris);
+            Assert.Equal(1, new stgKAEnter().Automotive);
             Assert.Equal(0, new stgHiztAukerak().Labayru);
 
             using (Hobespenak berria = new Hobespenak())
@@ -38,7 +38,7 @@ namespace HiztegiBarIE.Tests
                 Assert.Equal(new stgHizkuntzaES_Hobespenak().btnAply, Eremua<Button>(berria, "btnAply").Text);
                 Assert.Equal(new stgHizkuntzaES_cmb().EU_EN, Eremua<ComboBox>(berria, "cmbOHizkuntza1").Text);
                 Assert.False(Eremua<CheckBox>(berria, "chkOFBerrerabili").Checked);
-                Assert.True(Eremua<CheckBox>(berria, "chkEMorris").Checked);
+                Assert.True(Eremua<CheckBox>(berria, "chkEAutomotive").Checked);
                 Assert.False(Eremua<CheckBox>(berria, "chkHALabayru").Checked);
             }
         }
