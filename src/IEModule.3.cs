@@ -97,8 +97,8 @@ namespace HiztegiBarIE
 		/// <summary>
 		/// Reduces the last space-separated word of the selection to its base form through the
 		/// online lemmatizer and returns the selection with that word replaced. The request is
-		/// synchronous, so the UI waits for the reply; network or HTTP failures throw out of this
-		/// method and are not caught here or by the click handlers.
+		/// synchronous, so the UI waits for the reply; on a network or HTTP failure the selection
+		/// is returned trimmed but otherwise unchanged.
 		/// </summary>
 		public string Lematizazioa(string lemhitza, int nhizkuntza)
 		{
@@ -119,9 +119,9 @@ namespace HiztegiBarIE
 			// for a single word.
 			string HitzJarraituaLematzeko = HitzZatiTestu[HitzZatiTestu.Length - 1];
 
-			// The word goes into the query string without URL encoding, so characters such as '&',
-			// '#' or '=' in the selection change the query that is sent.
-			string lemmatizationUrl = "http://lema.elhuyar.eus/elemati?form=" + HitzJarraituaLematzeko + "&lang=" + HizkuntzaKodea;
+			// The word is URL-encoded, so characters such as '&', '#' or '=' in the selection stay
+			// part of the word.
+			string lemmatizationUrl = "http://lema.elhuyar.eus/elemati?form=" + Uri.EscapeDataString(HitzJarraituaLematzeko) + "&lang=" + HizkuntzaKodea;
 
 			var request = (HttpWebRequest)WebRequest.Create(lemmatizationUrl);
 			// Each lookup opens a new connection and asks it to close afterwards, so no connection
@@ -130,7 +130,12 @@ namespace HiztegiBarIE
 			request.ProtocolVersion = HttpVersion.Version10;
 			request.Method = "GET";
 
-			using (var response = (HttpWebResponse)request.GetResponse())
+			// If the service cannot be reached or answers with an HTTP error, the selection is
+			// looked up as it is, as when the service has no lemma.
+			HttpWebResponse erantzuna;
+			try { erantzuna = (HttpWebResponse)request.GetResponse(); }
+			catch (WebException) { return lemhitza; }
+			using (var response = erantzuna)
 			using (var stream = new StreamReader(response.GetResponseStream()))
 			{
 				string emaitza = stream.ReadToEnd();

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using HiztegiBarIE.Settinak;
 using Xunit;
 using static HiztegiBarIE.Tests.Lagungarriak;
@@ -18,6 +20,15 @@ namespace HiztegiBarIE.Tests
 
                 Assert.Equal("https://hiztegiak.elhuyar.eus/eu_es/etxe handi", ingurunea.Azkena.Url);
                 Assert.Equal(1, new stgEstatistikak().Elhuyar);
+
+                // Lematizatzailea eskuragarri ez: hautapena bere horretan bilatzen da.
+                TcpListener itxia = new TcpListener(IPAddress.Loopback, 0);
+                itxia.Start();
+                WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)itxia.LocalEndpoint).Port);
+                itxia.Stop();
+                Elementua(ingurunea.Modulua.ContextMenu, new stgHizkuntzaEU_HiztegiBar().axpHiztegiak, new stgHizkuntzaEU_HiztegiBar().axpEG, "Elhuyar").Click(null);
+                LematizatzaileaAbiarazi();
+                Assert.Equal("https://hiztegiak.elhuyar.eus/eu_es/etxe handiak", ingurunea.Azkena.Url);
             }
         }
 
