@@ -327,6 +327,7 @@ namespace HiztegiBarIE
             this.tsmMorris,
             this.tsmNolaErran,
             this.tsmOEH,
+            this.tsmOpentran,
             this.tsmTelekomunikazioak,
             this.tsmTrengintza,
             this.tsmUZEIsin,
@@ -1984,7 +1985,7 @@ namespace HiztegiBarIE
       string valorClave = null;
       string valor = null;
       // Every entry in hashVisible is checked against every item in msBarra1, so the cost is keys
-      // times items, about 51 × 50 passes. An item's visibility changes only when its name, minus
+      // times items, about 51 × 51 passes. An item's visibility changes only when its name, minus
       // the prefix, equals a key. Items with no matching key keep whatever visibility they already
       // had.
       foreach (DictionaryEntry registro in hashVisible) // eliminatutako menu-elementuak agetzen ditu
@@ -2031,6 +2032,7 @@ namespace HiztegiBarIE
       Hobespenak hobesp = new Hobespenak();
       hobesp.HizkuntzaAldatua += new HizkuntzaAldatuaEvent(HizkuntzaAldatua);
       hobesp.ShowDialog();
+      hobesp.Dispose();
     }
     /// <summary>
     /// This runs when the preferences dialog reports a language change, and also on every
@@ -2066,6 +2068,7 @@ namespace HiztegiBarIE
     {
       Estatistikak estatistikak = new Estatistikak();
       estatistikak.ShowDialog();
+      estatistikak.Dispose();
     }
 
     /// <summary>

@@ -1815,12 +1815,12 @@ namespace HiztegiBarIE
 			arrHizk.Clear();
 			arrHizkBikot.Clear();
 			//
-			if (iHautua == 0) //EUSKARA aukeratua izango balitz
+			if (iHautua != 1) //EUSKARA aukeratua izango balitz
 			{
 				//Aldagaiak inicializatu objektu berriak izateko
 				global::HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb hobespenakEU = new global::HiztegiBarIE.Settinak.stgHizkuntzaEU_cmb();
-				// Only a stored 0 takes this branch; any other value, -1 included, loads the
-				// Spanish lists. Index 0 is Euskara and 1 is Gaztelera, and the saved
+				// Every stored value but 1, -1 included, takes this branch, as in Hizkuntza.
+				// Index 0 is Euskara and 1 is Gaztelera, and the saved
 				// cmbOHizkuntza is this index, so keep this order in both branches.
 				arrHizk.Add(hobespenakEU.Euskara);
 				arrHizk.Add(hobespenakEU.Gaztelera);

@@ -105,7 +105,7 @@ namespace HiztegiBarIE.Objektuak
                 oHeader = string.IsNullOrEmpty(parametroak)
                     ? string.Empty
                     : "Content-Type: " + "application/x-www-form-urlencoded; charset=utf-8" +
-                      System.Convert.ToChar(10) + System.Convert.ToChar(13);
+                      System.Convert.ToChar(13) + System.Convert.ToChar(10);
 
                 // With no parameters the body is a zero-length byte array, not null. The word in
                 // the form data is sent as UTF-8, matching the charset named in the header.
@@ -149,7 +149,7 @@ namespace HiztegiBarIE.Objektuak
                 oHeader = string.IsNullOrEmpty(parametroak)
                     ? string.Empty
                     : "Content-Type: " + "application/x-www-form-urlencoded; charset=utf-8" +
-                      System.Convert.ToChar(10) + System.Convert.ToChar(13);
+                      System.Convert.ToChar(13) + System.Convert.ToChar(10);
 
                 oPostData = string.IsNullOrEmpty(parametroak)
                     ? System.Text.Encoding.UTF8.GetBytes(string.Empty)

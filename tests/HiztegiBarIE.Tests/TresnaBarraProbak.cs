@@ -125,13 +125,14 @@ namespace HiztegiBarIE.Tests
         {
             EzarpenakGarbitu();
             stgHiztAukerak aukerak = new stgHiztAukerak();
-            aukerak.Opentran = 0;
+            aukerak.Opentran = 1;
+            aukerak.Morris = 0;
             aukerak.Save();
             using (Ingurunea ingurunea = new Ingurunea())
             {
                 ingurunea.Bikotea = 4;
-                Assert.True(ingurunea.Iturria("Morris").Visible);
-                Assert.False(ingurunea.Iturria("Opentran").Visible);
+                Assert.False(ingurunea.Iturria("Morris").Visible);
+                Assert.True(ingurunea.Iturria("Opentran").Visible);
                 Assert.False(ingurunea.Iturria("Labayru").Visible);
 
                 ingurunea.Bikotea = 9;
