@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Sockets;
+using AddinExpress.IE;
 using HiztegiBarIE.Settinak;
 using Xunit;
 using static HiztegiBarIE.Tests.Lagungarriak;
@@ -16,7 +17,8 @@ namespace HiztegiBarIE.Tests
             using (Ingurunea ingurunea = new Ingurunea())
             {
                 ingurunea.IE.HautatutakoTestua = () => "etxe handiak";
-                Elementua(ingurunea.Modulua.ContextMenu, new stgHizkuntzaEU_HiztegiBar().axpHiztegiak, new stgHizkuntzaEU_HiztegiBar().axpEG, "Elhuyar").Click(null);
+                ADXIEMenuItemBase elhuyar = Elementua(ingurunea.Modulua.ContextMenu, new stgHizkuntzaEU_HiztegiBar().axpHiztegiak, new stgHizkuntzaEU_HiztegiBar().axpEG, "Elhuyar");
+                elhuyar.Click(null);
 
                 Assert.Equal("https://hiztegiak.elhuyar.eus/eu_es/etxe handi", ingurunea.Azkena.Url);
                 Assert.Equal(1, new stgEstatistikak().Elhuyar);
@@ -26,7 +28,7 @@ namespace HiztegiBarIE.Tests
                 itxia.Start();
                 WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)itxia.LocalEndpoint).Port);
                 itxia.Stop();
-                Elementua(ingurunea.Modulua.ContextMenu, new stgHizkuntzaEU_HiztegiBar().axpHiztegiak, new stgHizkuntzaEU_HiztegiBar().axpEG, "Elhuyar").Click(null);
+                elhuyar.Click(null);
                 LematizatzaileaAbiarazi();
                 Assert.Equal("https://hiztegiak.elhuyar.eus/eu_es/etxe handiak", ingurunea.Azkena.Url);
             }
