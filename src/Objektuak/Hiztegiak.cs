@@ -112,7 +112,7 @@ namespace HiztegiBarIE.Objektuak
                 oPostData = string.IsNullOrEmpty(parametroak)
                     ? System.Text.Encoding.UTF8.GetBytes(string.Empty)
                     : System.Text.Encoding.UTF8.GetBytes(parametroak);
-                object flags = null;
+                object targetFrameName = null;
                 // A fresh settings object is read on each call, so a change to the reuse option
                 // takes effect on the next lookup.
                 stgHOrokorra stgH = new stgHOrokorra();
@@ -120,15 +120,13 @@ namespace HiztegiBarIE.Objektuak
                 // Any other value leaves it null.
                 if (stgH.chkOFBerrerabili == 1)
                 {
-                    flags = HiztIzena;
+                    targetFrameName = HiztIzena;
                 }
-                object targetFrameName = string.Empty;
+                object flags = string.Empty;
                 // Navigate2 takes URL, Flags, TargetFrameName, PostData and Headers, in that
-                // order. The local named flags therefore fills the TargetFrameName slot, and
-                // targetFrameName fills the Flags slot. A non-null name makes the browser load
-                // into the window or frame carrying that name. A null one keeps the current
-                // window.
-                oIE.Navigate2(ref oURL, ref targetFrameName, ref flags,
+                // order. A non-null name makes the browser load into the window or frame carrying
+                // that name. A null one keeps the current window.
+                oIE.Navigate2(ref oURL, ref flags, ref targetFrameName,
                               ref oPostData, ref oHeader);
             }
             return blnReturned;
@@ -157,9 +155,9 @@ namespace HiztegiBarIE.Objektuak
 
                 // Unlike IEOpenOnURL, this always passes the site name into the target slot,
                 // regardless of the reuse setting. It also never escapes the address.
-                object flags = HiztIzena;
-                object targetFrameName = string.Empty;
-                oIE.Navigate2(ref oURL, ref targetFrameName, ref flags,
+                object targetFrameName = HiztIzena;
+                object flags = string.Empty;
+                oIE.Navigate2(ref oURL, ref flags, ref targetFrameName,
                               ref oPostData, ref oHeader);
             }
             return blnReturned;
