@@ -2004,7 +2004,6 @@ namespace HiztegiBarIE
           // prefix, and its remainder must match the key exactly, including case.
           valor = valorClave.Substring(3);
           valor = valor.Trim();
-          int aukera = (int)registro.Value;
           if (valor.Equals(registro.Key))
           {
             // Only the value 1 makes an item visible. Zero and any other value hide it.
