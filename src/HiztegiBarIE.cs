@@ -911,7 +911,7 @@ namespace HiztegiBarIE
       // 
       // tsmLaguntza
       // 
-      this.tsmLaguntza.Image = (System.Drawing.Image)Icons.shell32_24;
+      this.tsmLaguntza.Image = Icons.shell32_24;
       this.tsmLaguntza.Name = "tsmLaguntza";
       this.tsmLaguntza.Size = new System.Drawing.Size(28, 21);
       this.tsmLaguntza.Click += new System.EventHandler(this.tsmLaguntza_Click);
